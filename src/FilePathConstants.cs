@@ -10,7 +10,7 @@ namespace QuareFen.Constants
         /// profile&gt;\.quarefen\install-configuration-data.json".
         /// </summary>
         public static readonly string InstallConfigurationDataFilePath =
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile),
+            Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile),
                 DirectoryConstants.QuareFenUserDirectoryName,
                 FileNameConstants.InstallConfigurationDataFileName);
     }
