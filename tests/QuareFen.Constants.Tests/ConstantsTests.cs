@@ -45,17 +45,10 @@ namespace QuareFen.Constants.Tests
         [Fact]
         public void FamilyNames_AreIdentityNamesPlusTheirClassSuffix()
         {
-            var pairs = new[]
-            {
-                (MicrosoftStorePackageFamilyNameConstants.MobiPDFOneOff, MicrosoftStorePackageIdentityNameConstants.MobiPDFOneOff + "_8m57vzdwnbybp"),
-                (MicrosoftStorePackageFamilyNameTestConstants.MobiPDFOneOff, MicrosoftStorePackageIdentityNameTestConstants.MobiPDFOneOff + "_8m57vzdwnbybp"),
-                (SideLoadingPackageFamilyNameConstants.MobiDrive, SideLoadingPackageIdentityNameConstants.MobiDrive + "_bvgb55c3tfatp"),
-                (SideLoadingPackageFamilyNameDevelopmentConstants.MobiMail, SideLoadingPackageIdentityNameConstants.MobiMail + "_87zyngj3ancnj")
-            };
-            foreach (var (familyName, expected) in pairs)
-            {
-                Assert.Equal(expected, familyName);
-            }
+            Assert.Equal(MicrosoftStorePackageIdentityNameConstants.MobiPDFOneOff + "_8m57vzdwnbybp", MicrosoftStorePackageFamilyNameConstants.MobiPDFOneOff);
+            Assert.Equal(MicrosoftStorePackageIdentityNameTestConstants.MobiPDFOneOff + "_8m57vzdwnbybp", MicrosoftStorePackageFamilyNameTestConstants.MobiPDFOneOff);
+            Assert.Equal(SideLoadingPackageIdentityNameConstants.MobiDrive + "_bvgb55c3tfatp", SideLoadingPackageFamilyNameConstants.MobiDrive);
+            Assert.Equal(SideLoadingPackageIdentityNameConstants.MobiMail + "_87zyngj3ancnj", SideLoadingPackageFamilyNameDevelopmentConstants.MobiMail);
         }
 
         [Fact]
