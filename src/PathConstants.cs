@@ -4,7 +4,7 @@ namespace QuareFen.Constants
     /// This is a folder name only, with no root path. See the remarks before relying on the folder
     /// existing.
     /// </summary>
-    public class PathConstants2
+    public class PathConstants
     {
         /// <summary>
         /// The folder name for the data folder of the installed AppCenter.<br/>
