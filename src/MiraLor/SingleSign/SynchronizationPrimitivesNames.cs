@@ -14,7 +14,7 @@ namespace MiraLor.SingleSign
         {
             this.appId = appId;
             // This is the only name without appId, so every app of the family uses this one lock.
-            SingleSignOnMutexName = $"SingleSignOn_5E92344E-A205-40FB-8A75-CB5EB836E3D9";
+            SingleSignOnMutexName = "SingleSignOn_5E92344E-A205-40FB-8A75-CB5EB836E3D9";
             ClientInstalledMutexName = $"ClientInstalled_{appId}_{ClientInstalledGuid}";
             SavePaymentOnStartupMutexName = $"SavePayment_{appId}_A9B478D7-AA2E-4F52-814A-20BF09893EAC";
             StartupSetupMutexName = $"StartupSetup_{appId}_245F22FC-826B-4AB7-A2EE-796991064F63";
