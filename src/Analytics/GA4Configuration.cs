@@ -62,7 +62,7 @@ namespace QuareFen.Constants.Analytics
             ApiSecret: "<GA4_API_SECRET_OFFICE_TEST>"
         );
 
-        private static readonly GA4Configuration pdfExtraSuiteProdConfiguration = new(
+        private static readonly GA4Configuration pdfExtraProdConfiguration = new(
            NickName: ProductNickNames.PdfExtra,
            EnvironmentType: EnvironmentType.Production,
            Permanent: true,
@@ -72,7 +72,7 @@ namespace QuareFen.Constants.Analytics
            ApiSecret: "<GA4_API_SECRET_PDF_PROD>"
        );
 
-        private static readonly GA4Configuration pdfExtraSuiteTestConfiguration = new(
+        private static readonly GA4Configuration pdfExtraTestConfiguration = new(
             NickName: ProductNickNames.PdfExtra,
             EnvironmentType: EnvironmentType.Test,
             Permanent: true,
@@ -132,9 +132,9 @@ namespace QuareFen.Constants.Analytics
                 ProductNickNames.PdfExtra,
                 new Dictionary<EnvironmentType, GA4Configuration>
                 {
-                   { EnvironmentType.Production, pdfExtraSuiteProdConfiguration },
-                   { EnvironmentType.Test, pdfExtraSuiteTestConfiguration },
-                   { EnvironmentType.Experimental, pdfExtraSuiteTestConfiguration }
+                   { EnvironmentType.Production, pdfExtraProdConfiguration },
+                   { EnvironmentType.Test, pdfExtraTestConfiguration },
+                   { EnvironmentType.Experimental, pdfExtraTestConfiguration }
                 }
             },
             {
